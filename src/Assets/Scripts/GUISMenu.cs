@@ -1,6 +1,10 @@
 using UnityEngine;
 using admob;
 public partial class GUISMenu : MonoBehaviour {
+	public Texture Background;
+	public GUIStyle GS;
+	public GameObject Can, Ins;
+	bool MenuB, MODINFOb, INSTRUCTIONB;
 	public GUISMenu(){
 			MenuB=true;
 	}
