@@ -1,6 +1,6 @@
 using UnityEngine;
 using admob;
-public partial class GUISMenu : MonoBehaviour {
+public class GUISMenu : MonoBehaviour {
 	public Texture Background;
 	public GUIStyle GS;
 	public GameObject Can, Ins;
